@@ -1,0 +1,11 @@
+using System;
+
+namespace Melviren.Simulation.RemoteItf
+{
+    [Serializable()]
+    public class AddMessageEventArgs : EventArgs
+    {
+        public MessageLevel Level;
+        public string Message;
+    };
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace Melviren.Simulation.RemoteItf
+{
+    [Serializable()]
+    public class DownloadResultsCompleteEventArgs : EventArgs
+    {
+        public int DSId;
+    }
+}
