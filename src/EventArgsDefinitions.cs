@@ -3,8 +3,6 @@ namespace Melviren.Simulation.RemoteItf
     using System;
     using System.Collections.Generic;
 
-    using Melmedex.Common.Interop.DSMeshing;
-
     #region EventArgs
 
     [Serializable()]

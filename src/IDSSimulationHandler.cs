@@ -3,8 +3,6 @@ namespace Melviren.Simulation.RemoteItf
     using System;
     using System.Runtime.Serialization;
 
-    using Melmedex.Common.Interop.DSMeshing;
-
     /// <summary>
     /// Workbench event handler.
     /// Workbench calls back into these functions when certain events happen to cells.
