@@ -8,22 +8,22 @@ namespace Melviren.Simulation.RemoteItf.Example
     /// </summary>
     public class ExampleHost : IDSTraceMappingImportArgs
     {
-        private readonly string[] _Specs;
+        private readonly string[][] _Specs;
 
-        public ExampleHost(string[] specs)
+        public ExampleHost(string[][] specs)
         {
             _Specs = specs;
         }
 
         /// <summary>
-        /// Adds one filter per "Analysis:Physics:Solver" spec, with DSIds 1, 2, ... in order.
+        /// Adds one filter per {analysis, physics, solver} spec, with DSIds 1, 2, ... in order.
         /// </summary>
         public void OnFilterAnalysis(object sender, EventArgs eventArgs)
         {
             var filtering = (AnalysisFilteringEventArgs)eventArgs;
             for (int i = 0; i < _Specs.Length; i++)
             {
-                string[] parts = _Specs[i].Split(':');
+                string[] parts = _Specs[i];
                 filtering.AddFilter((uint)(i + 1), parts[0], parts[1], parts[2]);
             }
         }
@@ -38,13 +38,14 @@ namespace Melviren.Simulation.RemoteItf.Example
     {
         public static int Main(string[] args)
         {
-            if (args.Length == 0 || Array.Exists(args, a => a.Split(':').Length != 3))
+            string[][] specs = Array.ConvertAll(args, a => a.Split(':'));
+            if (specs.Length == 0 || Array.Exists(specs, parts => parts.Length != 3))
             {
                 Console.Error.WriteLine("usage: dotnet run --project example -- Analysis:Physics:Solver [Analysis:Physics:Solver ...]");
                 return 1;
             }
 
-            var host = new ExampleHost(args);
+            var host = new ExampleHost(specs);
             CallBack filterAnalysis = host.OnFilterAnalysis;
             var filtering = new AnalysisFilteringEventArgs();
             filterAnalysis(null, filtering);
