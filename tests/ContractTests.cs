@@ -95,15 +95,16 @@ namespace Melviren.Simulation.RemoteItf.Tests
         [Fact]
         public void ParameterEnumsKeepTheirNamesWhenCastThroughInt()
         {
-            Assert.Equal(Enum.GetValues(typeof(SimulationParameterType)).Length, Enum.GetValues(typeof(Melmedex.Simulation.RemoteItf.SimulationParameterType)).Length);
-            Assert.Equal(Enum.GetValues(typeof(SimulationParameterAccess)).Length, Enum.GetValues(typeof(Melmedex.Simulation.RemoteItf.SimulationParameterAccess)).Length);
-            foreach (Melmedex.Simulation.RemoteItf.SimulationParameterType type in Enum.GetValues(typeof(Melmedex.Simulation.RemoteItf.SimulationParameterType)))
+            AssertNamesKeptThroughInt<Melmedex.Simulation.RemoteItf.SimulationParameterType, SimulationParameterType>();
+            AssertNamesKeptThroughInt<Melmedex.Simulation.RemoteItf.SimulationParameterAccess, SimulationParameterAccess>();
+        }
+
+        private static void AssertNamesKeptThroughInt<TFrom, TTo>() where TFrom : struct, Enum where TTo : struct, Enum
+        {
+            Assert.Equal(Enum.GetValues<TTo>().Length, Enum.GetValues<TFrom>().Length);
+            foreach (TFrom value in Enum.GetValues<TFrom>())
             {
-                Assert.Equal(type.ToString(), ((SimulationParameterType)(int)type).ToString());
-            }
-            foreach (Melmedex.Simulation.RemoteItf.SimulationParameterAccess access in Enum.GetValues(typeof(Melmedex.Simulation.RemoteItf.SimulationParameterAccess)))
-            {
-                Assert.Equal(access.ToString(), ((SimulationParameterAccess)(int)access).ToString());
+                Assert.Equal(value.ToString(), ((TTo)Enum.ToObject(typeof(TTo), Convert.ToInt32(value))).ToString());
             }
         }
     }
