@@ -64,7 +64,7 @@ namespace Melviren.Simulation.RemoteItf.Tests
         [Fact]
         public void UpdateProgressWithoutHostObjectDoesNothing()
         {
-            new ImportTraceMappingArgs(null).UpdateProgress(10, "ignored");
+            Assert.Null(Record.Exception(() => new ImportTraceMappingArgs(null).UpdateProgress(10, "ignored")));
         }
 
         [Fact]
