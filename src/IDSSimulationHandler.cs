@@ -176,15 +176,14 @@ namespace Melviren.Simulation.RemoteItf
         public SimulationCancelException() { }
 
         /// <summary>
-        /// No state is restored, so a deserialized instance loses its message and inner exception.
+        /// Restores the base exception's state, so a deserialized instance keeps its message and data.
         /// </summary>
-        protected SimulationCancelException(SerializationInfo info, StreamingContext context) { }
+        protected SimulationCancelException(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
         /// <summary>
-        /// Writes nothing to info, which matches the deserialization constructor that reads
-        /// nothing.
+        /// Writes the base exception's state, which the deserialization constructor reads back.
         /// </summary>
-        public override void GetObjectData(SerializationInfo info, StreamingContext context) { }
+        public override void GetObjectData(SerializationInfo info, StreamingContext context) { base.GetObjectData(info, context); }
 
         #endregion
     }

@@ -25,7 +25,10 @@ namespace Melviren.Simulation.RemoteItf.Tests
         [Fact]
         public void CancelExceptionArrivesAsItsOwnType()
         {
-            Exception arrived = RoundTrip<Exception>(new SimulationCancelException());
+            var thrown = new SimulationCancelException();
+            thrown.Data["EnvironmentId"] = 7;
+            Exception arrived = RoundTrip<Exception>(thrown);
+            Assert.Equal(7, arrived.Data["EnvironmentId"]);
 
             bool caughtAsCancel = false;
             try
