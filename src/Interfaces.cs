@@ -2,7 +2,7 @@ namespace Melviren.Simulation.RemoteItf
 {
     using System;
 
-    #region Dlegates
+    #region Delegates
 
     /// <summary>
     /// Matches the standard event handler signature, so any ISimulationEventHandlers method can be
