@@ -10,10 +10,6 @@ namespace Melviren.Simulation.RemoteItf
     [Serializable()]
     public class CellStateChangeEventArgs : EventArgs
     {
-        /// <summary>
-        /// The parameterless constructor sets the list fields to null, so receivers must handle
-        /// null lists as well as empty ones.
-        /// </summary>
         public int DSId;
         public WB2CellType CellType;
         public bool IsDataTransferOnlyChange;
@@ -27,6 +23,10 @@ namespace Melviren.Simulation.RemoteItf
         public List<uint> PropertyDISPIDs;
         public List<bool> ObjectSuppressed;
 
+        /// <summary>
+        /// The parameterless constructor sets the list fields to null, so receivers must handle
+        /// null lists as well as empty ones.
+        /// </summary>
         public CellStateChangeEventArgs()
         {
             DSId = 0;

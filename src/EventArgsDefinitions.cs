@@ -130,11 +130,11 @@ namespace Melviren.Simulation.RemoteItf
 
         public EnvironmentNewAnalysisEventArgs()
         {
+            // The type strings start empty rather than null, so comparisons with them need no null
+            // check.
             _AnalysisType = string.Empty;
             _PhysicsType = string.Empty;
             _SolverType = string.Empty;
-            // The type strings start empty rather than null, so comparisons with them need no null
-            // check.
             _EnvId = -1;
         }
 

@@ -72,12 +72,11 @@ namespace Melviren.Simulation.RemoteItf
         CLSIDDSMeshEditGroup = 631,
         CLSIDDSNodeMove = 632,
         CLSIDDSDAResult = 903,
+        CLSIDDSTreeGroupingFolder = 889,
         /// <summary>
         /// The entries below form one contiguous run from 749 to 757. 758 is skipped and the run
         /// ends at 759.
         /// </summary>
-        CLSIDDSTreeGroupingFolder = 889,
-        
         CLSIDDSImportedCoordinateSystemCollection               = 749,
         CLSIDDSImportedElementOrientationCollection             = 750,
         CLSIDDSImportedPointMassCollection                      = 751,

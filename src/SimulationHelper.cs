@@ -18,14 +18,14 @@ namespace Melviren.Simulation.RemoteItf
     [System.Serializable]
     public enum MessageLevel { Info, Warning, Error };
     
+    /// <summary>
+    /// Only the value 3 is set explicitly, so every member takes its number from its position.
+    /// Inserting or removing a member shifts the number of everything after it. Any stored or
+    /// remotely exchanged preference value would then point at a different preference, so new
+    /// members belong at the end.
+    /// </summary>
     public enum ePrefType
     {
-        /// <summary>
-        /// Only the value 3 is set explicitly, so every member takes its number from its position.
-        /// Inserting or removing a member shifts the number of everything after it. Any stored or
-        /// remotely exchanged preference value would then point at a different preference, so new
-        /// members belong at the end.
-        /// </summary>
         kPrefType_PartDimension,
         kPrefType_CADAssociativity,
         kPrefType_ParameterProcessing,
@@ -660,14 +660,12 @@ namespace Melviren.Simulation.RemoteItf
 
     /// <summary>
     /// This interface had had no UI functionality and is now obsolete.
+    /// Every handler here has the (object, EventArgs) shape of System.EventHandler, so each can
+    /// be attached directly to an EventHandler event. Handlers receive the base EventArgs type
+    /// and must cast it to the concrete argument type.
     /// </summary>
     public interface ISimulationParameterEventHandlers
     {
-        /// <summary>
-        /// Every handler here has the (object, EventArgs) shape of System.EventHandler, so each can
-        /// be attached directly to an EventHandler event. Handlers receive the base EventArgs type
-        /// and must cast it to the concrete argument type.
-        /// </summary>
         void OnCreateParameter(object sender, System.EventArgs eventArgs);
 
         /// <summary>

@@ -116,15 +116,13 @@ namespace Melviren.Simulation.RemoteItf
     }
 
     /// <summary>
-    /// The state of the dependent cell
+    /// The state of the dependent cell.
+    /// The order sets the values: UpdateSuccess is 0 and UpdateFailed is 1. A default instance
+    /// therefore reads as success.
     /// </summary>
     [Serializable()]
     public enum CellUpdateStatus
     {
-        /// <summary>
-        /// The order sets the values: UpdateSuccess is 0 and UpdateFailed is 1. A default instance
-        /// therefore reads as success.
-        /// </summary>
         UpdateSuccess,
         UpdateFailed
     }

@@ -31,15 +31,13 @@ namespace Melviren.Simulation.RemoteItf
     }
 
     /// <summary>
-    /// Denotes the possible Topology Optimization actions
+    /// Denotes the possible Topology Optimization actions.
+    /// Later members number on from 0 in order, so inserting one shifts the values of those
+    /// after it.
     /// </summary>
     [Serializable]
     public enum TopOptAction
     {
-        /// <summary>
-        /// Later members number on from 0 in order, so inserting one shifts the values of those
-        /// after it.
-        /// </summary>
         KUnknown = 0,
         kExportInitialPmdbAndFinalStl,
         kExportInitialPmdbAndFinalObj
